@@ -1,0 +1,221 @@
+using System.Windows.Forms;
+namespace TaskGenNet_Sample_Code
+{
+    public partial class frmMain : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        internal System.Windows.Forms.Panel panTitle;
+        internal System.Windows.Forms.PictureBox pcxLogo;
+        internal System.Windows.Forms.Label lblCompany;
+        internal System.Windows.Forms.Label lblTitle;
+        private System.Windows.Forms.GroupBox gbxComport;
+        private System.Windows.Forms.CheckBox chkLongPara;
+        private System.Windows.Forms.ComboBox cbxStopBits;
+        private System.Windows.Forms.Label lblStopBits;
+        private System.Windows.Forms.ComboBox cbxDataBits;
+        private System.Windows.Forms.Label lblDataBits;
+        private System.Windows.Forms.ComboBox cbxParity;
+        private System.Windows.Forms.Label lblParity;
+        private System.Windows.Forms.ComboBox cbxBaudrate;
+        private System.Windows.Forms.Label lblBaudrate;
+        private System.Windows.Forms.ComboBox cbxComport;
+        private System.Windows.Forms.Label lblComport;
+        internal System.Windows.Forms.Button btnGetDeviceSettings;
+        private System.Windows.Forms.TabControl tbcMain;
+        private System.Windows.Forms.TabPage tabDeiceSettings;
+        private System.Windows.Forms.TabPage tabBarcodeSettings;
+        private System.Windows.Forms.TabPage tabReceiveData;
+        internal System.Windows.Forms.StatusStrip sspMain;
+        internal System.Windows.Forms.ToolStripStatusLabel tssClock;
+        internal System.Windows.Forms.ToolStripProgressBar tsbMain;
+        private System.Windows.Forms.GroupBox gbxGetDeviceSettings;
+        private System.Windows.Forms.TreeView tvwDevice;
+        private System.Windows.Forms.ComboBox cbxBackLight;
+        private System.Windows.Forms.ComboBox cbxBeep;
+        private System.Windows.Forms.ComboBox cbxAutoPowerOff;
+        private System.Windows.Forms.ComboBox cbxPowerUpScan;
+        private System.Windows.Forms.ComboBox cbxDateFormat;
+        private System.Windows.Forms.DateTimePicker dtpDateTime;
+        private System.Windows.Forms.Button btnSetDeviceTime;
+        private System.Windows.Forms.Button btnGetDeviceTime;
+        private System.Windows.Forms.Label lblBeep;
+        private System.Windows.Forms.CheckBox chkTimeSync;
+        private System.Windows.Forms.Label lblAutoPowerOff;
+        private System.Windows.Forms.Label lblPowerUpScan;
+        private System.Windows.Forms.Label lblDateFormat;
+        private System.Windows.Forms.Label lblBackLight;
+        internal System.Windows.Forms.Timer tmrClock;
+        private System.Windows.Forms.Button btnGetBarcodeSettings;
+        private System.Windows.Forms.TabControl tbcBarcode;
+        private System.Windows.Forms.TabPage tabBarcode_EAN;
+        private System.Windows.Forms.GroupBox gbx_ENA13;
+        private System.Windows.Forms.Panel panProc_ENA13;
+        private System.Windows.Forms.PictureBox pcxProc_ENA13;
+        private System.Windows.Forms.Label lbl_ENA13_3;
+        private System.Windows.Forms.Label lbl_ENA13_2;
+        private System.Windows.Forms.Label lbl_ENA13_1;
+        private System.Windows.Forms.CheckBox chk_EAN13_CKD;
+        private System.Windows.Forms.ComboBox cbx_ENA_AddOn;
+        private System.Windows.Forms.CheckBox chk_EAN8_Enable;
+        private System.Windows.Forms.CheckBox chk_EAN13_Enable;
+        private System.Windows.Forms.Label lbl_ENA_AddOn;
+        private System.Windows.Forms.GroupBox gbx_ENA8;
+        private System.Windows.Forms.Panel panProc_ENA8;
+        private System.Windows.Forms.PictureBox pcxProc_ENA8;
+        private System.Windows.Forms.Label lbl_ENA8_3;
+        private System.Windows.Forms.Label lbl_ENA8_2;
+        private System.Windows.Forms.Label lbl_ENA8_1;
+        private System.Windows.Forms.CheckBox chk_EAN8_CKD;
+        private System.Windows.Forms.TabPage tabBarcode_UPC;
+        private System.Windows.Forms.ComboBox cbx_UPC_AddOn;
+        private System.Windows.Forms.Label chk_UPC_AddOn;
+        private System.Windows.Forms.CheckBox chk_UPCE_Enable;
+        private System.Windows.Forms.CheckBox chk_UPCA_Enable;
+        private System.Windows.Forms.GroupBox gbx_UPCE;
+        private System.Windows.Forms.Panel panProc_UPCE;
+        private System.Windows.Forms.Label lbl_UPCE_1;
+        private System.Windows.Forms.Label lbl_UPCE_3;
+        private System.Windows.Forms.PictureBox pcxProc_UPCE;
+        private System.Windows.Forms.Label lbl_UPCE_2;
+        private System.Windows.Forms.CheckBox chk_UPCE_CKD;
+        private System.Windows.Forms.CheckBox chk_UPCE_Leading;
+        private System.Windows.Forms.GroupBox gbx_UPCA;
+        private System.Windows.Forms.Panel panProc_UPCA;
+        private System.Windows.Forms.Label lbl_UPCA_1;
+        private System.Windows.Forms.Label lbl_UPCA_4;
+        private System.Windows.Forms.PictureBox pcxProc_UPCA;
+        private System.Windows.Forms.Label lbl_UPCA_3;
+        private System.Windows.Forms.Label lbl_UPCA_2;
+        private System.Windows.Forms.CheckBox chk_UPCA_CKD;
+        private System.Windows.Forms.CheckBox chk_UPCA_Leading;
+        private System.Windows.Forms.TabPage tabBarcode_UE;
+        private System.Windows.Forms.CheckBox chk_UE_IATA;
+        private System.Windows.Forms.CheckBox chk_UE_ISBN;
+        private System.Windows.Forms.CheckBox chk_UE_UPCE_A;
+        private System.Windows.Forms.TabPage tabBarcode_Code39;
+        private System.Windows.Forms.CheckBox chk_C39_Enable;
+        private System.Windows.Forms.GroupBox gbx_C39;
+        private System.Windows.Forms.CheckBox chk_C39_Concate;
+        private System.Windows.Forms.CheckBox chk_C39_CKD;
+        private System.Windows.Forms.CheckBox chk_C39_ITPRC;
+        private System.Windows.Forms.Panel panProc_C39_Enable;
+        private System.Windows.Forms.Label lbl_C39_4;
+        private System.Windows.Forms.Label lbl_C39_3;
+        private System.Windows.Forms.Label lbl_C39_2;
+        private System.Windows.Forms.Label lbl_C39_1;
+        private System.Windows.Forms.CheckBox chk_C39_ITPRA;
+        private System.Windows.Forms.CheckBox chk_C39_STSP;
+        private System.Windows.Forms.CheckBox chk_C39_DisFull;
+        private System.Windows.Forms.CheckBox chk_C39_CDV;
+        private System.Windows.Forms.TabPage tabBarcode_Codabar;
+        private System.Windows.Forms.CheckBox chk_Coda_Enable;
+        private System.Windows.Forms.GroupBox gbx_Coda;
+        private System.Windows.Forms.ComboBox cbx_Coda_STSP;
+        private System.Windows.Forms.CheckBox chk_Coda_CKD;
+        private System.Windows.Forms.Panel panProc_Coda;
+        private System.Windows.Forms.Label lbl_Coda_4;
+        private System.Windows.Forms.Label lbl_Coda_3;
+        private System.Windows.Forms.Label lbl_Coda_2;
+        private System.Windows.Forms.Label lbl_Coda_1;
+        private System.Windows.Forms.Label chk_Coda_STSP;
+        private System.Windows.Forms.CheckBox chk_Coda_STSPC;
+        private System.Windows.Forms.CheckBox chk_Coda_CDV;
+        private System.Windows.Forms.TabPage tabBarcode_ITF25;
+        private System.Windows.Forms.CheckBox chk_ITF25_Enable;
+        private System.Windows.Forms.GroupBox gbx_ITF25;
+        private System.Windows.Forms.ComboBox cbx_ITF25_Max;
+        private System.Windows.Forms.CheckBox chk_ITF25_CKD;
+        private System.Windows.Forms.Label lbl_ITF25_Max;
+        private System.Windows.Forms.Panel panProc_ITF25;
+        private System.Windows.Forms.Label lbl_ITF25_2;
+        private System.Windows.Forms.Label lbl_ITF25_1;
+        private System.Windows.Forms.ComboBox cbx_ITF25_Min;
+        private System.Windows.Forms.CheckBox chk_ITF25_CDV;
+        private System.Windows.Forms.Label lbl_ITF25_Min;
+        private System.Windows.Forms.TabPage tabBarcode_Code93;
+        private System.Windows.Forms.CheckBox chk_C93_Enable;
+        private System.Windows.Forms.GroupBox gbx_C93;
+        private System.Windows.Forms.CheckBox chk_C93_CKD;
+        private System.Windows.Forms.Panel panProc_C93;
+        private System.Windows.Forms.Label lbl_C93_4;
+        private System.Windows.Forms.Label lbl_C93_3;
+        private System.Windows.Forms.Label lbl_C93_2;
+        private System.Windows.Forms.Label lbl_C93_1;
+        private System.Windows.Forms.CheckBox chk_C93_DisFull;
+        private System.Windows.Forms.CheckBox chk_C93_STSPC;
+        private System.Windows.Forms.CheckBox chk_C93_CDV;
+        private System.Windows.Forms.TabPage tabBarcode_Code128;
+        private System.Windows.Forms.CheckBox chk_C128_Enable;
+        private System.Windows.Forms.GroupBox gbx_C128;
+        private System.Windows.Forms.CheckBox chk_C128_CDV;
+        private System.Windows.Forms.CheckBox chk_C128_CKD;
+        private System.Windows.Forms.Panel panProc_C128;
+        private System.Windows.Forms.Label lbl_C128_2;
+        private System.Windows.Forms.Label lbl_C128_1;
+        private System.Windows.Forms.CheckBox chk_C128_FNC2;
+        private System.Windows.Forms.TabPage tabBarcode_CPC25;
+        private System.Windows.Forms.CheckBox chk_C25_Enable;
+        private System.Windows.Forms.GroupBox gbx_C25;
+        private System.Windows.Forms.ComboBox cbx_C25_Max;
+        private System.Windows.Forms.CheckBox chk_C25_CKD;
+        private System.Windows.Forms.Label chk_C25_Max;
+        private System.Windows.Forms.Panel panProc_C25;
+        private System.Windows.Forms.Label lbl_C25_2;
+        private System.Windows.Forms.Label lbl_C25_1;
+        private System.Windows.Forms.ComboBox cbx_C25_Min;
+        private System.Windows.Forms.CheckBox chk_C25_CDV;
+        private System.Windows.Forms.Label chk_C25_Min;
+        private System.Windows.Forms.TabPage tabBarcode_PrePostamble;
+        internal System.Windows.Forms.Button btn_UpdatePrePostamble;
+        private System.Windows.Forms.TextBox txt_Postambe;
+        private System.Windows.Forms.Label lbl_Postambe;
+        private System.Windows.Forms.TextBox txt_Preambe;
+        private System.Windows.Forms.Label lbl_Preambe;
+        private System.Windows.Forms.Button btnGetData;
+        private System.Windows.Forms.GroupBox gbxReceiveData;
+        private System.Windows.Forms.TextBox txtRecvCnt;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TextBox txtUpload_Fields;
+        private System.Windows.Forms.TextBox txtUpload_Records;
+        private System.Windows.Forms.Label lblUpload_Records;
+        private System.Windows.Forms.ComboBox cbxFormName;
+        private System.Windows.Forms.Label lblFormName;
+        internal System.Windows.Forms.Button btnStopRecv;
+        internal System.Windows.Forms.Button btnDeleteData;
+        internal System.Windows.Forms.Button btnUploadData;
+        private System.Windows.Forms.ListView lvwUpload;
+        private System.Windows.Forms.ColumnHeader cohUpload_Index;
+        private System.Windows.Forms.ColumnHeader cohUpload_Data;
+        private System.Windows.Forms.GroupBox gbxDataFormat;
+        private System.Windows.Forms.ComboBox cbxRecord_Delimiter_2;
+        private System.Windows.Forms.ComboBox cbxField_Delimiter_2;
+        private System.Windows.Forms.ComboBox cbxRecord_Delimiter_1;
+        internal System.Windows.Forms.Button btnUploadData_Save;
+        private System.Windows.Forms.Label lblRecord_Delimiter;
+        private System.Windows.Forms.ComboBox cbxField_Delimiter_1;
+        private System.Windows.Forms.Label lblField_Delimiter;
+        private System.Windows.Forms.CheckBox chkFileHeader;
+        private System.Windows.Forms.TabPage tabUpload;
+        private System.Windows.Forms.Button btnDownloadFree;
+        private System.Windows.Forms.Button btnDownloadProcedure;
+        private System.Windows.Forms.Label lblMsg;
+        internal System.Windows.Forms.Label lblMsgTitle;
+    }
+}

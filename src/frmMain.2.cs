@@ -467,10 +467,11 @@ namespace TaskGenNet_Sample_Code
                 chk_Coda_CDV.Checked = BarcodeInfo.CODABAR.CheckDigitVerificationEnable;
 
                 offset = 0;
-                // Device values 6..10 map to indices 0..4 by subtracting 6, so 8 selects index 2.
-                // Anything outside that range selects index 0.
+                // Device values 10..6 map back to indices 0..4, the inverse of STSP_Data in
+                // barcodeBox_SelectedIndexChanged, so 8 selects index 2. Anything outside that
+                // range selects index 0.
                 if (BarcodeInfo.CODABAR.STSP >= 6 && BarcodeInfo.CODABAR.STSP <= 10)
-                    cbx_Coda_STSP.SelectedIndex = BarcodeInfo.CODABAR.STSP - 0x06;
+                    cbx_Coda_STSP.SelectedIndex = 0x0A - BarcodeInfo.CODABAR.STSP;
                 else
                     cbx_Coda_STSP.SelectedIndex = 0;
                 #endregion

@@ -401,12 +401,15 @@ namespace TaskGenNet_Sample_Code
                     if (bl) {
                         this.RemoveProcedureTaskEvent();
                         this.AddProcedureTaskEvent();
-                        // The CommWaitting state set above is only cleared by the End callback. If
-                        // the user declines or communication fails, it stays set.
+                        // Once the download starts, the End callback clears the CommWaitting
+                        // state set above. The paths that start none clear it here.
                         m_task.DownloadTSL(op.FileName, true);
+                    } else {
+                        this.CommWaitting(false);
                     }
                 }
                 else {
+                    this.CommWaitting(false);
                     MessageBox.Show("Communication failure , please check the equipment !!", "System Message", MessageBoxButtons.OK, MessageBoxIcon.Question);
                 }
             }

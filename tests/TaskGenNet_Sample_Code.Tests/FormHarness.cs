@@ -23,6 +23,7 @@ namespace TaskGenNet_Sample_Code.Tests
             "DeviceName=Test Terminal\nDeviceModel=V2.10\nUnitID=0042\nRamSize=64\nMainBattery=80\nBackBattery=70\n" +
             "BackLight=false\nBuzzerVolume=Low\nAutoPowerOff=3\nPowerUpScan=true\nDateModeSetting=DDMMYY\n" +
             "Clock=2026/08/01 09:00:00\nPreamble=<\nPostamble=>\n" +
+            "EAN.ReadEAN8Enable=true\nCODABAR.STSP=10\nITF25.ITF25Min=4\nITF25.ITF25Max=32\nCPC25.CPC25Min=2\nCPC25.CPC25Max=32\n" +
             "Form=STOCK\nFields=Barcode,Qty,Shelf\nRecord=111,5,A1\nRecord=222,7,B2\n" +
             "Form=EMPTY\nFields=Code\n";
 

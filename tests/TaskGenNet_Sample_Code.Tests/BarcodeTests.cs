@@ -1,0 +1,89 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace TaskGenNet_Sample_Code.Tests
+{
+    public class BarcodeTests : FormHarness
+    {
+        private void ReadBarcodeSettings()
+        {
+            Click("btnGetBarcodeSettings");
+            Assert.Empty(Messages);
+        }
+
+        private void StartOnBarcodeTab()
+        {
+            Start();
+            Get<TabControl>("tbcMain").SelectedIndex = 1;
+            ReadBarcodeSettings();
+        }
+
+        [Fact]
+        public void BarcodeSettingsAreReadAndChangesAreStoredOnTheTerminal()
+        {
+            StartOnBarcodeTab();
+            Assert.True(Get<TabControl>("tbcBarcode").Enabled);
+            Assert.True(Get<CheckBox>("chk_EAN8_Enable").Checked);
+            Assert.False(Get<CheckBox>("chk_C39_Enable").Checked);
+            Assert.Equal("4", Get<ComboBox>("cbx_ITF25_Min").Text);
+            Assert.Equal("32", Get<ComboBox>("cbx_ITF25_Max").Text);
+
+            Get<CheckBox>("chk_C39_Enable").Checked = true;
+            Get<ComboBox>("cbx_ITF25_Max").Text = "20";
+            ReadBarcodeSettings();
+
+            Assert.True(Get<CheckBox>("chk_C39_Enable").Checked);
+            Assert.True(Get<GroupBox>("gbx_C39").Enabled);
+            Assert.Equal("20", Get<ComboBox>("cbx_ITF25_Max").Text);
+        }
+
+        [Fact]
+        public void EachCodabarStartStopChoiceReadsBackAsChosen()
+        {
+            StartOnBarcodeTab();
+            ComboBox startStop = Get<ComboBox>("cbx_Coda_STSP");
+            foreach (int index in new[] { 4, 3, 2, 1, 0 })
+            {
+                startStop.SelectedIndex = index;
+                ReadBarcodeSettings();
+                Assert.Equal(index, startStop.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void AddOnChoicesPackIntoTheTwoFlagsAndBack()
+        {
+            StartOnBarcodeTab();
+            foreach (string name in new[] { "cbx_ENA_AddOn", "cbx_UPC_AddOn" })
+            {
+                ComboBox addOn = Get<ComboBox>(name);
+                foreach (int index in new[] { 3, 1, 2, 0 })
+                {
+                    addOn.SelectedIndex = index;
+                    ReadBarcodeSettings();
+                    Assert.Equal(index, addOn.SelectedIndex);
+                }
+            }
+        }
+
+        [Fact]
+        public void PrePostambleIsReadWithItsPageAndStoredTrimmed()
+        {
+            StartOnBarcodeTab();
+            TabControl pages = Get<TabControl>("tbcBarcode");
+            pages.SelectedIndex = 9;
+            Assert.Equal("<", Get<TextBox>("txt_Preambe").Text);
+            Assert.Equal(">", Get<TextBox>("txt_Postambe").Text);
+
+            Get<TextBox>("txt_Preambe").Text = "  AB ";
+            Get<TextBox>("txt_Postambe").Text = " CD";
+            Click("btn_UpdatePrePostamble");
+            pages.SelectedIndex = 0;
+            pages.SelectedIndex = 9;
+
+            Assert.Empty(Messages);
+            Assert.Equal("AB", Get<TextBox>("txt_Preambe").Text);
+            Assert.Equal("CD", Get<TextBox>("txt_Postambe").Text);
+        }
+    }
+}

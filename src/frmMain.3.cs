@@ -119,7 +119,7 @@ namespace TaskGenNet_Sample_Code
             this.txtUpload_Fields.Text = this.m_Field[cbxFormName.SelectedIndex].ToString();
             this.btnUploadData_Save.Enabled = false;
             this.btnUploadData.Enabled = (int.Parse(this.txtUpload_Records.Text) > 0);
-            this.btnDeleteData.Enabled = this.btnUploadData.Enabled;
+            this.btnDeleteData.Enabled = (int.Parse(this.txtUpload_Records.Text) > 0);
             if (int.Parse(this.txtUpload_Fields.Text) > 0) {
                 this.lvwUpload.Columns.Clear();
                 this.lvwUpload.Columns.Add("Index", 60) ;

@@ -329,9 +329,10 @@ namespace TaskGenNet
         private void SendFreeTask(string path)
         {
             FreeTaskDownloadStatus status = FreeTaskDownloadStatus.Success;
-            byte[] data = File.Exists(path) ? File.ReadAllBytes(path) : new byte[0];
+            bool found = File.Exists(path);
+            byte[] data = found ? File.ReadAllBytes(path) : new byte[0];
             int open = Open();
-            if (!File.Exists(path))
+            if (!found)
                 status = FreeTaskDownloadStatus.FileNotFound;
             else if (data.Length == 0)
                 status = FreeTaskDownloadStatus.FileIsEmpty;

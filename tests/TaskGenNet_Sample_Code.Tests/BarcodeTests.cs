@@ -13,8 +13,7 @@ namespace TaskGenNet_Sample_Code.Tests
 
         private void StartOnBarcodeTab()
         {
-            Start();
-            Get<TabControl>("tbcMain").SelectedIndex = 1;
+            Start(Terminal, 1);
             ReadBarcodeSettings();
         }
 

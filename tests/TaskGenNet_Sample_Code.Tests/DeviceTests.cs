@@ -8,11 +8,6 @@ namespace TaskGenNet_Sample_Code.Tests
 {
     public class DeviceTests : FormHarness
     {
-        private static string[] Texts(ComboBox box)
-        {
-            return box.Items.Cast<object>().Select(item => item.ToString()).ToArray();
-        }
-
         [Fact]
         public void StartSelectsTheTerminalPortShowsTheClockAndWidensThePortGroup()
         {

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using TaskGenNet_Sample_Code;
 using Xunit;
 
 // TASKGEN_DEVICE is process-wide, so the tests run one at a time.
@@ -33,8 +32,11 @@ namespace TaskGenNet_Sample_Code.Tests
         private readonly Timer modalTimer = new Timer { Interval = 50 };
         protected frmMain Form;
 
-        /// <summary>Writes the terminal (later lines override earlier keys) and shows the form.</summary>
-        protected void Start(string terminal = Terminal)
+        /// <summary>
+        /// Writes the terminal (later lines override earlier keys), shows the form and selects a
+        /// main tab.
+        /// </summary>
+        protected void Start(string terminal = Terminal, int tab = 0)
         {
             Directory.CreateDirectory(Dir);
             File.WriteAllText(Path.Combine(Dir, "device.txt"), terminal);
@@ -45,6 +47,7 @@ namespace TaskGenNet_Sample_Code.Tests
             Application.DoEvents();
             modalTimer.Tick += AnswerModal;
             modalTimer.Start();
+            Get<TabControl>("tbcMain").SelectedIndex = tab;
         }
 
         protected T Get<T>(string name) where T : Control
@@ -53,18 +56,13 @@ namespace TaskGenNet_Sample_Code.Tests
         }
 
         /// <summary>
-        /// Queues the answers to the next modal windows: a DialogResult for a message box, a path
-        /// for a file dialog. A message box with no answer queued gets OK.
+        /// Clicks a button, queueing the answers to the modal windows it opens: a DialogResult for
+        /// a message box, a path for a file dialog. A message box with no answer queued gets OK.
         /// </summary>
-        protected void Answer(params object[] next)
+        protected void Click(string button, params object[] next)
         {
             foreach (object answer in next)
                 answers.Enqueue(answer);
-        }
-
-        protected void Click(string button, params object[] next)
-        {
-            Answer(next);
             Get<Button>(button).PerformClick();
             Application.DoEvents();
         }

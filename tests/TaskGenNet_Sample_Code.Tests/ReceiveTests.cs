@@ -10,8 +10,7 @@ namespace TaskGenNet_Sample_Code.Tests
     {
         private void StartOnReceiveTab(string terminal = Terminal)
         {
-            Start(terminal);
-            Get<TabControl>("tbcMain").SelectedIndex = 2;
+            Start(terminal, 2);
             Click("btnGetData");
         }
 

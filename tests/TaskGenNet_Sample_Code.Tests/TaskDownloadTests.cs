@@ -5,12 +5,6 @@ namespace TaskGenNet_Sample_Code.Tests
 {
     public class TaskDownloadTests : FormHarness
     {
-        private void StartOnTaskTab(string terminal = Terminal)
-        {
-            Start(terminal);
-            Get<TabControl>("tbcMain").SelectedIndex = 3;
-        }
-
         private void AssertUnlocked()
         {
             Assert.True(Get<TabControl>("tbcMain").Enabled);
@@ -20,7 +14,7 @@ namespace TaskGenNet_Sample_Code.Tests
         [Fact]
         public void AProcedureDownloadThatDoesNotStartLeavesTheWindowUsable()
         {
-            StartOnTaskTab();
+            Start(Terminal, 3);
             string link = WriteFile("TASK.TSL", "A.TSP\n");
             WriteFile("A.TSP", "procedure A");
 
@@ -37,7 +31,7 @@ namespace TaskGenNet_Sample_Code.Tests
         [Fact]
         public void FreeTaskDownloadCompletesOrSaysWhyNot()
         {
-            StartOnTaskTab();
+            Start(Terminal, 3);
             Click("btnDownloadFree", WriteFile("GOOD.TSF", new string('F', 600)));
             WaitUntil(() => Messages.Count == 1);
             Assert.Equal("Download free task completed !!\r\n\r\nWaitting for device to create database !!", Messages[0]);
@@ -55,7 +49,7 @@ namespace TaskGenNet_Sample_Code.Tests
         [Fact]
         public void ProcedureTaskSendsEachListedFileAndClearsTheDataAfterYes()
         {
-            StartOnTaskTab();
+            Start(Terminal, 3);
             WriteFile("A.TSP", "procedure A");
             WriteFile("B.TSP", "procedure B");
 

@@ -212,7 +212,7 @@ namespace TaskGenNet_Sample_Code
                 iEnd = 8;
 
                 // This length check keeps Substring(0, 5) from throwing on short names.
-                if (m_devInfo.DeviceName.Length > 5)
+                if (m_devInfo.DeviceName.Length >= 5)
                 {
                     if (m_devInfo.DeviceName.Substring(0, 5) == "Z-107" || m_devInfo.DeviceName.Substring(0, 5) == "Z-117")
                     {

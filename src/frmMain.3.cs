@@ -44,6 +44,11 @@ namespace TaskGenNet_Sample_Code
                 //Progress Show
                 if (this.tsbMain.Value + 1 <= this.tsbMain.Maximum) {
                     this.tsbMain.Value += 1 ;
+                } else {
+                    // More fields than the form held when it was read, for example after new
+                    // scans: the maximum grows so that the count below goes on.
+                    this.tsbMain.Maximum += 1 ;
+                    this.tsbMain.Value += 1 ;
                 }
                 // Field values accumulate here, each followed by a carriage return, until a whole
                 // record is present. A field value that itself contains a carriage return would
@@ -138,8 +143,8 @@ namespace TaskGenNet_Sample_Code
             this.txtRecvCnt.Text = "0";
             this.lvwUpload.Items.Clear();
             this.tsbMain.Value = 0;
-            // The progress maximum is the total number of fields expected. PDXDataArrived relies
-            // on this for both capping and record numbering.
+            // The progress maximum is the total number of fields expected. PDXDataArrived raises
+            // it when more fields arrive.
             this.tsbMain.Maximum = int.Parse(this.txtUpload_Records.Text) * int.Parse(this.txtUpload_Fields.Text);
             // A return value of -1 means the port did not open. Otherwise the waiting state stays
             // on until DataRecvCompleted clears it.

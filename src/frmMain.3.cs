@@ -182,9 +182,9 @@ namespace TaskGenNet_Sample_Code
         private void btnUploadData_Save_Click(object sender, EventArgs e)
         {
             SaveFileDialog sv = new SaveFileDialog();
-            // Row 0 is expected to be the header row. Starting at 1 skips it when the header is
-            // not wanted.
-            int iStartPoint = this.chkFileHeader.Checked ? 0 : 1;
+            // Header rows are those labelled "H", however many came; they are skipped in the loop
+            // below when the header is not wanted.
+            int iStartPoint = 0;
             string strIdSymbol = "";
             string strEndSymbol = "";
             ComboBox[] obj = new ComboBox[4];
@@ -223,25 +223,27 @@ namespace TaskGenNet_Sample_Code
                 // The file is opened with false for append, so it overwrites, and is written in
                 // the system default ANSI code page.
                 writer = new System.IO.StreamWriter(sv.FileName, false, System.Text.Encoding.Default);
-                // Only the first row is treated as the header. If no header was received, the
-                // first record is written as a header or skipped.
-                for (int i = iStartPoint; i < this.lvwUpload.Items.Count; i++) {
-                    if (i == 0) {
-                        if (this.chkFileHeader.Checked) {
-                            writer.Write(this.lvwUpload.Items[i].SubItems[1].Text + strEndSymbol);
+                // The writer is closed even when a row fails, so what was written is kept.
+                try {
+                    for (int i = iStartPoint; i < this.lvwUpload.Items.Count; i++) {
+                        if (this.lvwUpload.Items[i].Text == "H") {
+                            if (this.chkFileHeader.Checked) {
+                                writer.Write(this.lvwUpload.Items[i].SubItems[1].Text + strEndSymbol);
+                            }
+                        } else  {
+                            string Item = "";
+                            // Column 0 is the index, so fields start at 1. The separator goes between
+                            // fields, not after the last one.
+                            for (int j = 1; j < this.lvwUpload.Columns.Count; j++) {
+                                Item += this.lvwUpload.Items[i].SubItems[j].Text + (j != this.lvwUpload.Columns.Count - 1 ? strIdSymbol : "");
+                            }
+                            writer.Write(Item + strEndSymbol);
                         }
-                    } else  {
-                        string Item = "";
-                        // Column 0 is the index, so fields start at 1. The separator goes between
-                        // fields, not after the last one.
-                        for (int j = 1; j < this.lvwUpload.Columns.Count; j++) {
-                            Item += this.lvwUpload.Items[i].SubItems[j].Text + (j != this.lvwUpload.Columns.Count - 1 ? strIdSymbol : "");
-                        }
-                        writer.Write(Item + strEndSymbol);
+                        
                     }
-                    
+                } finally {
+                    writer.Close();
                 }
-                writer.Close();
                 writer = null ;
                 MessageBox.Show("Save file " + sv.FileName + "  completed !!", "System Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }

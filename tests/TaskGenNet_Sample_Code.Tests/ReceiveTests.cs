@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -103,6 +104,33 @@ namespace TaskGenNet_Sample_Code.Tests
             Get<ComboBox>("cbxRecord_Delimiter_2").SelectedIndex = 0;
             Click("btnUploadData_Save", without);
             Assert.Equal("111\t,5\t,A1\r222\t,7\t,B2\r", File.ReadAllText(without));
+        }
+
+        // What the terminal sends reaches the form through the handler it registers for PDXEvent.
+        private void Arrive(bool header, params string[] lines)
+        {
+            foreach (string line in lines)
+                typeof(frmMain).GetMethod("OnPDXDataArrived", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, new object[] { line, header });
+        }
+
+        [Fact]
+        public void SaveTellsHeaderRowsFromRecordsWhenTheTerminalSendsTwoHeadersOrNone()
+        {
+            StartOnReceiveTab();
+            Upload();
+            string two = Path.Combine(Dir, "two.txt"), none = Path.Combine(Dir, "none.txt");
+
+            Get<ListView>("lvwUpload").Items.Clear();
+            Arrive(true, "Barcode,Qty,Shelf", "Batch 7");
+            Arrive(false, "111", "5", "A1");
+            Click("btnUploadData_Save", two);
+            Assert.Equal("Barcode,Qty,Shelf\r\nBatch 7\r\n111;5;A1\r\n", File.ReadAllText(two));
+
+            Get<ListView>("lvwUpload").Items.Clear();
+            Arrive(false, "222", "7", "B2");
+            Get<CheckBox>("chkFileHeader").Checked = false;
+            Click("btnUploadData_Save", none);
+            Assert.Equal("222;7;B2\r\n", File.ReadAllText(none));
         }
 
         [Fact]

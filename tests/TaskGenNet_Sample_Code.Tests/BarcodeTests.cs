@@ -17,6 +17,18 @@ namespace TaskGenNet_Sample_Code.Tests
             ReadBarcodeSettings();
         }
 
+        /// <summary>Selects each choice in turn, reads the settings back and expects the same choice.</summary>
+        private void AssertEachChoiceReadsBack(string name, params int[] indexes)
+        {
+            ComboBox choices = Get<ComboBox>(name);
+            foreach (int index in indexes)
+            {
+                choices.SelectedIndex = index;
+                ReadBarcodeSettings();
+                Assert.Equal(index, choices.SelectedIndex);
+            }
+        }
+
         [Fact]
         public void BarcodeSettingsAreReadAndChangesAreStoredOnTheTerminal()
         {
@@ -40,29 +52,15 @@ namespace TaskGenNet_Sample_Code.Tests
         public void EachCodabarStartStopChoiceReadsBackAsChosen()
         {
             StartOnBarcodeTab();
-            ComboBox startStop = Get<ComboBox>("cbx_Coda_STSP");
-            foreach (int index in new[] { 4, 3, 2, 1, 0 })
-            {
-                startStop.SelectedIndex = index;
-                ReadBarcodeSettings();
-                Assert.Equal(index, startStop.SelectedIndex);
-            }
+            AssertEachChoiceReadsBack("cbx_Coda_STSP", 4, 3, 2, 1, 0);
         }
 
         [Fact]
         public void AddOnChoicesPackIntoTheTwoFlagsAndBack()
         {
             StartOnBarcodeTab();
-            foreach (string name in new[] { "cbx_ENA_AddOn", "cbx_UPC_AddOn" })
-            {
-                ComboBox addOn = Get<ComboBox>(name);
-                foreach (int index in new[] { 3, 1, 2, 0 })
-                {
-                    addOn.SelectedIndex = index;
-                    ReadBarcodeSettings();
-                    Assert.Equal(index, addOn.SelectedIndex);
-                }
-            }
+            AssertEachChoiceReadsBack("cbx_ENA_AddOn", 3, 1, 2, 0);
+            AssertEachChoiceReadsBack("cbx_UPC_AddOn", 3, 1, 2, 0);
         }
 
         [Fact]

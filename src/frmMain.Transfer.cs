@@ -63,10 +63,10 @@ namespace TaskGenNet_Sample_Code
                     System.Windows.Forms.ListViewItem item = this.lvwUpload.Items.Add(i.ToString());
                     // The trailing carriage return is dropped before splitting, so the split
                     // yields exactly one entry per field rather than an empty last column.
-                    string [] st = this.strTemplete.Substring(0, this.strTemplete.Length - 1).Split('\r');
+                    string [] fields = this.strTemplete.Substring(0, this.strTemplete.Length - 1).Split('\r');
                     this.txtRecvCnt.Text = i.ToString();
-                    for (int j = 0; j < st.Length; j++){
-                        item.SubItems.Add(st[j]);
+                    for (int j = 0; j < fields.Length; j++){
+                        item.SubItems.Add(fields[j]);
                     }
                     item.EnsureVisible();
                     this.strTemplete = "";
@@ -185,33 +185,33 @@ namespace TaskGenNet_Sample_Code
             // Header rows are those labelled "H", however many came; they are skipped in the loop
             // below when the header is not wanted.
             int iStartPoint = 0;
-            string strIdSymbol = "";
+            string strFieldSymbol = "";
             string strEndSymbol = "";
-            ComboBox[] obj = new ComboBox[4];
-            obj[0] = this.cbxField_Delimiter_1;
-            obj[1] = this.cbxField_Delimiter_2;
-            obj[2] = this.cbxRecord_Delimiter_1;
-            obj[3] = this.cbxRecord_Delimiter_2;
+            ComboBox[] delimiters = new ComboBox[4];
+            delimiters[0] = this.cbxField_Delimiter_1;
+            delimiters[1] = this.cbxField_Delimiter_2;
+            delimiters[2] = this.cbxRecord_Delimiter_1;
+            delimiters[3] = this.cbxRecord_Delimiter_2;
             // The first two combo boxes build the field separator and the last two build the
             // record terminator. Index 0 means none. Index n means the character with code n minus
             // 1, so index 14 gives code 13, a carriage return.
             for (int i = 0; i < 4; i++) {
-                switch (obj[i].SelectedIndex)
+                switch (delimiters[i].SelectedIndex)
                 {
                     case 0:
                         if (i >= 2) {
                             strEndSymbol += "";
                         } else  {
-                            strIdSymbol += "";
+                            strFieldSymbol += "";
                         }
                         break;
                     default:
                         if (i >= 2) {
                             // Two selections concatenate, for example codes 13 and 10 give a CR LF
                             // terminator.
-                            strEndSymbol += Convert.ToChar(obj[i].SelectedIndex - 1);
+                            strEndSymbol += Convert.ToChar(delimiters[i].SelectedIndex - 1);
                         } else {
-                            strIdSymbol += Convert.ToChar(obj[i].SelectedIndex - 1);
+                            strFieldSymbol += Convert.ToChar(delimiters[i].SelectedIndex - 1);
                         }
                         break;
                 }
@@ -235,7 +235,7 @@ namespace TaskGenNet_Sample_Code
                             // Column 0 is the index, so fields start at 1. The separator goes between
                             // fields, not after the last one.
                             for (int j = 1; j < this.lvwUpload.Columns.Count; j++) {
-                                Item += this.lvwUpload.Items[i].SubItems[j].Text + (j != this.lvwUpload.Columns.Count - 1 ? strIdSymbol : "");
+                                Item += this.lvwUpload.Items[i].SubItems[j].Text + (j != this.lvwUpload.Columns.Count - 1 ? strFieldSymbol : "");
                             }
                             writer.Write(Item + strEndSymbol);
                         }
@@ -392,20 +392,20 @@ namespace TaskGenNet_Sample_Code
         private void btnDownloadProcedure_Click(object sender, EventArgs e)
         {
             OpenFileDialog op = new OpenFileDialog();
-            bool bl = true;
-            bool t1 = false;
+            bool download = true;
+            bool dataExist = false;
             op.Filter = "Procedure task link file(*.TSL)|*.TSL";
             op.Multiselect = false;
             if (op.ShowDialog() != DialogResult.Cancel)
             {
                 this.CommWaitting(true);
-                if (DeviceExistData(ref t1)) {
+                if (DeviceExistData(ref dataExist)) {
                     // When data is found, the user must confirm. Any answer other than Yes cancels
                     // the download.
-                    if (t1 && MessageBox.Show("Data exists, continue to download ?", "System Message", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) {
-                        bl = false;
+                    if (dataExist && MessageBox.Show("Data exists, continue to download ?", "System Message", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) {
+                        download = false;
                     }
-                    if (bl) {
+                    if (download) {
                         this.RemoveProcedureTaskEvent();
                         this.AddProcedureTaskEvent();
                         // Once the download starts, the End callback clears the CommWaitting

@@ -466,7 +466,6 @@ namespace TaskGenNet_Sample_Code
                 chk_Coda_CKD.Checked = BarcodeInfo.CODABAR.SendCheckDigit;
                 chk_Coda_CDV.Checked = BarcodeInfo.CODABAR.CheckDigitVerificationEnable;
 
-                offset = 0;
                 // Device values 10..6 map back to indices 0..4, the inverse of STSP_Data in
                 // barcodeBox_SelectedIndexChanged, so 8 selects index 2. Anything outside that
                 // range selects index 0.
@@ -601,7 +600,7 @@ namespace TaskGenNet_Sample_Code
         {
             CheckBox iobj = (CheckBox)sender;
 
-            switch (iobj.Name.ToString())
+            switch (iobj.Name)
             {
                 case "chk_EAN8_Enable":
                     // Enabling a symbology also enables its detail group, and each option toggles
@@ -811,7 +810,7 @@ namespace TaskGenNet_Sample_Code
             // 0x06.
             byte[] STSP_Data = new byte[] { 0x0A, 0x09, 0x08, 0x07, 0x06 };
 
-            switch (iobj.Name.ToString())
+            switch (iobj.Name)
             {
                 case "cbx_ENA_AddOn":
                     // Unpacks the add-on index. Odd values set the 2-digit flag and values of 2 or

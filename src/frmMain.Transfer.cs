@@ -182,9 +182,6 @@ namespace TaskGenNet_Sample_Code
         private void btnUploadData_Save_Click(object sender, EventArgs e)
         {
             SaveFileDialog sv = new SaveFileDialog();
-            // Header rows are those labelled "H", however many came; they are skipped in the loop
-            // below when the header is not wanted.
-            int iStartPoint = 0;
             string strFieldSymbol = "";
             string strEndSymbol = "";
             ComboBox[] delimiters = new ComboBox[4];
@@ -225,7 +222,9 @@ namespace TaskGenNet_Sample_Code
                 writer = new System.IO.StreamWriter(sv.FileName, false, System.Text.Encoding.Default);
                 // The writer is closed even when a row fails, so what was written is kept.
                 try {
-                    for (int i = iStartPoint; i < this.lvwUpload.Items.Count; i++) {
+                    for (int i = 0; i < this.lvwUpload.Items.Count; i++) {
+                        // Header rows are those labelled "H", however many came; they are skipped
+                        // when the header is not wanted.
                         if (this.lvwUpload.Items[i].Text == "H") {
                             if (this.chkFileHeader.Checked) {
                                 writer.Write(this.lvwUpload.Items[i].SubItems[1].Text + strEndSymbol);
